@@ -20,7 +20,7 @@ public class GameObject
 public class MonoBehaviour
 {
     public void Invoke(string methodName, float time) =>
-        GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
+        GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
 }
 
 public static class Debug
